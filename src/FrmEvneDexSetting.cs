@@ -115,7 +115,7 @@ namespace Obsalin
             LblOptions.Text = CurLang.Options;
             IsSaveOnlyHasPhone.Text = CurLang.IsSaveOnlyHasPhone;
             LblInterval.Text = CurLang.Interval;
-            LblIntervalList.Text = CurLang.GetDetail;
+            LblIntervalList.Text = CurLang.GetList;
             LblIntervalNextPage.Text = CurLang.NextPage;
             LblIntervalDetail.Text = CurLang.GetDetail;
             LblSecond1.Text = CurLang.Seconds;

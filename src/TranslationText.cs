@@ -11,6 +11,7 @@ namespace Obsalin
         public string Password = "Password";
         public string IsSaveOnlyHasPhone = "Save only listings with a phone number";
         public string Interval = "Interval";
+        public string GetList = "Get list";
         public string GetDetail = "Get detail";
         public string NextPage = "Next page";
         public string Seconds = "seconds";
